@@ -1,3 +1,4 @@
+using System;
 using UnitTestBLL;
 
 namespace UnitTestApp
@@ -8,9 +9,7 @@ namespace UnitTestApp
         {
            IBll _objBll = new ClassBLL1();
            RailwayStation obj = new RailwayStation(_objBll);
-           // The returned status string is discarded, so running the program only exercises the
-           // call.
-           obj.GetCurrentStatus();
+           Console.WriteLine(obj.GetCurrentStatus());
         }
     }
 }
