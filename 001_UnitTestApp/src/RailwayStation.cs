@@ -25,8 +25,7 @@ namespace UnitTestApp
 
         {
             // Uses the machine's local clock, so the status depends on the host time zone.
-            TimeSpan now = DateTime.Now.TimeOfDay;
-           return  _objBll.CurrentStatus(now);
+           return  _objBll.CurrentStatus(DateTime.Now.TimeOfDay);
         }
     }
 }
