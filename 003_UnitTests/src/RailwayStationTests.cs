@@ -13,8 +13,7 @@ namespace UnitTests
         [Fact]
         public void MainPrintsStatusForClock()
         {
-            IBll _objBll = new ClassBLL1();
-            string strBefore = _objBll.CurrentStatus(DateTime.Now.TimeOfDay);
+            string strBefore = _objStation.GetCurrentStatus();
             StringWriter _objOut = new StringWriter();
             TextWriter _objConsole = Console.Out;
             Console.SetOut(_objOut);
@@ -26,7 +25,7 @@ namespace UnitTests
             {
                 Console.SetOut(_objConsole);
             }
-            string strAfter = _objBll.CurrentStatus(DateTime.Now.TimeOfDay);
+            string strAfter = _objStation.GetCurrentStatus();
             Assert.Contains(_objOut.ToString(), new[] { strBefore + Environment.NewLine, strAfter + Environment.NewLine });
         }
 
